@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GamePlayInterface : MonoBehaviour {
+	public GameObject gameOver, levelClear;
+}
